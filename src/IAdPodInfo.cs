@@ -38,4 +38,36 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 			get;
 		}
 	}
+
+	internal class IAdPodInfoInvoker : Java.Lang.Object, IAdPodInfo {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/AdPodInfo");
+
+		public IAdPodInfoInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public int AdPosition {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdPosition", "()I")); }
+		}
+
+		public bool IsBumper {
+			get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "isBumper", "()Z")); }
+		}
+
+		public double MaxDuration {
+			get { return JNIEnv.CallDoubleMethod (Handle, JNIEnv.GetMethodID (class_ref, "getMaxDuration", "()D")); }
+		}
+
+		public int PodIndex {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getPodIndex", "()I")); }
+		}
+
+		public double TimeOffset {
+			get { return JNIEnv.CallDoubleMethod (Handle, JNIEnv.GetMethodID (class_ref, "getTimeOffset", "()D")); }
+		}
+
+		public int TotalAds {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getTotalAds", "()I")); }
+		}
+	}
 }

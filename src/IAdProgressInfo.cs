@@ -34,4 +34,32 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 			get;
 		}
 	}
+
+	internal class IAdProgressInfoInvoker : Java.Lang.Object, IAdProgressInfo {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/AdProgressInfo");
+
+		public IAdProgressInfoInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public double AdBreakDuration {
+			get { return JNIEnv.CallDoubleMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdBreakDuration", "()D")); }
+		}
+
+		public int AdPosition {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdPosition", "()I")); }
+		}
+
+		public double CurrentTime {
+			get { return JNIEnv.CallDoubleMethod (Handle, JNIEnv.GetMethodID (class_ref, "getCurrentTime", "()D")); }
+		}
+
+		public double Duration {
+			get { return JNIEnv.CallDoubleMethod (Handle, JNIEnv.GetMethodID (class_ref, "getDuration", "()D")); }
+		}
+
+		public int TotalAds {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getTotalAds", "()I")); }
+		}
+	}
 }

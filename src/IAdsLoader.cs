@@ -37,4 +37,51 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 		[Register ("requestStream", "(Lcom/google/ads/interactivemedia/v3/api/StreamRequest;)Ljava/lang/String;", "GetRequestStream_Lcom_google_ads_interactivemedia_v3_api_StreamRequest_Handler:Com.Google.Ads.Interactivemedia.V3.Api.IAdsLoaderInvoker, InteractiveMediaAds")]
 		string RequestStream (IStreamRequest p0);
 	}
+
+	internal class IAdsLoaderInvoker : Java.Lang.Object, IAdsLoader {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/AdsLoader");
+
+		public IAdsLoaderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public ImaSdkSettings Settings {
+			get { return Java.Lang.Object.GetObject<ImaSdkSettings> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getSettings", "()Lcom/google/ads/interactivemedia/v3/api/ImaSdkSettings;")), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public void AddAdErrorListener (IAdErrorEventAdErrorListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addAdErrorListener", "(Lcom/google/ads/interactivemedia/v3/api/AdErrorEvent$AdErrorListener;)V"), new JValue (p0));
+		}
+
+		public void AddAdsLoadedListener (IAdsLoaderAdsLoadedListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addAdsLoadedListener", "(Lcom/google/ads/interactivemedia/v3/api/AdsLoader$AdsLoadedListener;)V"), new JValue (p0));
+		}
+
+		public void ContentComplete ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "contentComplete", "()V"));
+		}
+
+		public void RemoveAdErrorListener (IAdErrorEventAdErrorListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "removeAdErrorListener", "(Lcom/google/ads/interactivemedia/v3/api/AdErrorEvent$AdErrorListener;)V"), new JValue (p0));
+		}
+
+		public void RemoveAdsLoadedListener (IAdsLoaderAdsLoadedListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "removeAdsLoadedListener", "(Lcom/google/ads/interactivemedia/v3/api/AdsLoader$AdsLoadedListener;)V"), new JValue (p0));
+		}
+
+		public void RequestAds (IAdsRequest p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "requestAds", "(Lcom/google/ads/interactivemedia/v3/api/AdsRequest;)V"), new JValue (p0));
+		}
+
+		public string RequestStream (IStreamRequest p0)
+		{
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "requestStream", "(Lcom/google/ads/interactivemedia/v3/api/StreamRequest;)Ljava/lang/String;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+	}
 }

@@ -38,4 +38,51 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 		[Register ("start", "()V", "GetStartHandler:Com.Google.Ads.Interactivemedia.V3.Api.IAdsManagerInvoker, InteractiveMediaAds")]
 		void Start ();
 	}
+
+	internal class IAdsManagerInvoker : IBaseManagerInvoker, IAdsManager {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/AdsManager");
+
+		public IAdsManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public System.Collections.Generic.IList<Java.Lang.Float> AdCuePoints {
+			get { return JavaList<Java.Lang.Float>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdCuePoints", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public void Clicked ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "clicked", "()V"));
+		}
+
+		public void DiscardAdBreak ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "discardAdBreak", "()V"));
+		}
+
+		public void Pause ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "pause", "()V"));
+		}
+
+		public void RequestNextAdBreak ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "requestNextAdBreak", "()V"));
+		}
+
+		public void Resume ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "resume", "()V"));
+		}
+
+		public void Skip ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "skip", "()V"));
+		}
+
+		public void Start ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "start", "()V"));
+		}
+	}
 }

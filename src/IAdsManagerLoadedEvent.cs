@@ -26,4 +26,24 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 			get;
 		}
 	}
+
+	internal class IAdsManagerLoadedEventInvoker : Java.Lang.Object, IAdsManagerLoadedEvent {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/AdsManagerLoadedEvent");
+
+		public IAdsManagerLoadedEventInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public IAdsManager AdsManager {
+			get { return Java.Lang.Object.GetObject<IAdsManager> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdsManager", "()Lcom/google/ads/interactivemedia/v3/api/AdsManager;")), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public IStreamManager StreamManager {
+			get { return Java.Lang.Object.GetObject<IStreamManager> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getStreamManager", "()Lcom/google/ads/interactivemedia/v3/api/StreamManager;")), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public Java.Lang.Object UserRequestContext {
+			get { return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getUserRequestContext", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef); }
+		}
+	}
 }

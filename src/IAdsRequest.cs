@@ -79,4 +79,76 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 		[Register ("setVastLoadTimeout", "(F)V", "GetSetVastLoadTimeout_FHandler:Com.Google.Ads.Interactivemedia.V3.Api.IAdsRequestInvoker, InteractiveMediaAds")]
 		void SetVastLoadTimeout (float p0);
 	}
+
+	internal class IAdsRequestInvoker : Java.Lang.Object, IAdsRequest {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/AdsRequest");
+
+		public IAdsRequestInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public IAdDisplayContainer AdDisplayContainer {
+			get { return Java.Lang.Object.GetObject<IAdDisplayContainer> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdDisplayContainer", "()Lcom/google/ads/interactivemedia/v3/api/AdDisplayContainer;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setAdDisplayContainer", "(Lcom/google/ads/interactivemedia/v3/api/AdDisplayContainer;)V"), new JValue (value)); }
+		}
+
+		public string AdTagUrl {
+			get { return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdTagUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setAdTagUrl", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (value))); }
+		}
+
+		public string AdsResponse {
+			get { return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdsResponse", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setAdsResponse", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (value))); }
+		}
+
+		public Com.Google.Ads.Interactivemedia.V3.Api.Player.IContentProgressProvider ContentProgressProvider {
+			get { return Java.Lang.Object.GetObject<Com.Google.Ads.Interactivemedia.V3.Api.Player.IContentProgressProvider> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getContentProgressProvider", "()Lcom/google/ads/interactivemedia/v3/api/player/ContentProgressProvider;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setContentProgressProvider", "(Lcom/google/ads/interactivemedia/v3/api/player/ContentProgressProvider;)V"), new JValue (value)); }
+		}
+
+		public System.Collections.Generic.IDictionary<string, string> ExtraParameters {
+			get { return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getExtraParameters", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public Java.Lang.Object UserRequestContext {
+			get { return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getUserRequestContext", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setUserRequestContext", "(Ljava/lang/Object;)V"), new JValue (value)); }
+		}
+
+		public string GetExtraParameter (string p0)
+		{
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getExtraParameter", "(Ljava/lang/String;)Ljava/lang/String;"), new JValue (JNIEnv.NewString (p0))), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public void SetAdWillAutoPlay (bool p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setAdWillAutoPlay", "(Z)V"), new JValue (p0));
+		}
+
+		public void SetContentDuration (float p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setContentDuration", "(F)V"), new JValue (p0));
+		}
+
+		public void SetContentKeywords (System.Collections.Generic.IList<string> p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setContentKeywords", "(Ljava/util/List;)V"), new JValue (JavaList<string>.ToLocalJniHandle (p0)));
+		}
+
+		public void SetContentTitle (string p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setContentTitle", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (p0)));
+		}
+
+		public void SetExtraParameter (string p0, string p1)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setExtraParameter", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (p0)), new JValue (JNIEnv.NewString (p1)));
+		}
+
+		public void SetVastLoadTimeout (float p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setVastLoadTimeout", "(F)V"), new JValue (p0));
+		}
+	}
 }

@@ -27,4 +27,22 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 			set;
 		}
 	}
+
+	internal class IBaseDisplayContainerInvoker : Java.Lang.Object, IBaseDisplayContainer {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/BaseDisplayContainer");
+
+		public IBaseDisplayContainerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public Android.Views.ViewGroup AdContainer {
+			get { return Java.Lang.Object.GetObject<Android.Views.ViewGroup> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getAdContainer", "()Landroid/view/ViewGroup;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setAdContainer", "(Landroid/view/ViewGroup;)V"), new JValue (value)); }
+		}
+
+		public System.Collections.Generic.ICollection<ICompanionAdSlot> CompanionSlots {
+			get { return JavaCollection<ICompanionAdSlot>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getCompanionSlots", "()Ljava/util/Collection;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setCompanionSlots", "(Ljava/util/Collection;)V"), new JValue (JavaCollection<ICompanionAdSlot>.ToLocalJniHandle (value))); }
+		}
+	}
 }

@@ -43,4 +43,55 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 		[Register ("removeAdEventListener", "(Lcom/google/ads/interactivemedia/v3/api/AdEvent$AdEventListener;)V", "GetRemoveAdEventListener_Lcom_google_ads_interactivemedia_v3_api_AdEvent_AdEventListener_Handler:Com.Google.Ads.Interactivemedia.V3.Api.IBaseManagerInvoker, InteractiveMediaAds")]
 		void RemoveAdEventListener (IAdEventAdEventListener p0);
 	}
+
+	internal class IBaseManagerInvoker : Java.Lang.Object, IBaseManager {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/BaseManager");
+
+		public IBaseManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public IAd CurrentAd {
+			get { return Java.Lang.Object.GetObject<IAd> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getCurrentAd", "()Lcom/google/ads/interactivemedia/v3/api/Ad;")), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public bool IsCustomPlaybackUsed {
+			get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "isCustomPlaybackUsed", "()Z")); }
+		}
+
+		public void AddAdErrorListener (IAdErrorEventAdErrorListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addAdErrorListener", "(Lcom/google/ads/interactivemedia/v3/api/AdErrorEvent$AdErrorListener;)V"), new JValue (p0));
+		}
+
+		public void AddAdEventListener (IAdEventAdEventListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addAdEventListener", "(Lcom/google/ads/interactivemedia/v3/api/AdEvent$AdEventListener;)V"), new JValue (p0));
+		}
+
+		public void Destroy ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "destroy", "()V"));
+		}
+
+		public void Init ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "init", "()V"));
+		}
+
+		public void Init (IAdsRenderingSettings p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "init", "(Lcom/google/ads/interactivemedia/v3/api/AdsRenderingSettings;)V"), new JValue (p0));
+		}
+
+		public void RemoveAdErrorListener (IAdErrorEventAdErrorListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "removeAdErrorListener", "(Lcom/google/ads/interactivemedia/v3/api/AdErrorEvent$AdErrorListener;)V"), new JValue (p0));
+		}
+
+		public void RemoveAdEventListener (IAdEventAdEventListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "removeAdEventListener", "(Lcom/google/ads/interactivemedia/v3/api/AdEvent$AdEventListener;)V"), new JValue (p0));
+		}
+	}
 }

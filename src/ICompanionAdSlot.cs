@@ -44,4 +44,44 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 		[Register ("setSize", "(II)V", "GetSetSize_IIHandler:Com.Google.Ads.Interactivemedia.V3.Api.ICompanionAdSlotInvoker, InteractiveMediaAds")]
 		void SetSize (int p0, int p1);
 	}
+
+	internal class ICompanionAdSlotInvoker : Java.Lang.Object, ICompanionAdSlot {
+		static readonly IntPtr class_ref = JNIEnv.FindClass ("com/google/ads/interactivemedia/v3/api/CompanionAdSlot");
+
+		public ICompanionAdSlotInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public Android.Views.ViewGroup Container {
+			get { return Java.Lang.Object.GetObject<Android.Views.ViewGroup> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getContainer", "()Landroid/view/ViewGroup;")), JniHandleOwnership.TransferLocalRef); }
+			set { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setContainer", "(Landroid/view/ViewGroup;)V"), new JValue (value)); }
+		}
+
+		public int Height {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getHeight", "()I")); }
+		}
+
+		public bool IsFilled {
+			get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "isFilled", "()Z")); }
+		}
+
+		public int Width {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getWidth", "()I")); }
+		}
+
+		public void AddClickListener (ICompanionAdSlotClickListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addClickListener", "(Lcom/google/ads/interactivemedia/v3/api/CompanionAdSlot$ClickListener;)V"), new JValue (p0));
+		}
+
+		public void RemoveClickListener (ICompanionAdSlotClickListener p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "removeClickListener", "(Lcom/google/ads/interactivemedia/v3/api/CompanionAdSlot$ClickListener;)V"), new JValue (p0));
+		}
+
+		public void SetSize (int p0, int p1)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setSize", "(II)V"), new JValue (p0), new JValue (p1));
+		}
+	}
 }
