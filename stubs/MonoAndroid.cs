@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android, which with a JVM exists only on a device. Java objects are .NET objects
-// in one handle table, and a call by Java name and signature is a reflection call on the object.
+// in one handle table, and a JNI call is a reflection call on the object by the Java name.
 using System.Collections;
 using System.Reflection;
 using Android.Runtime;
