@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using Android.Views;
 using Com.Google.Ads.Interactivemedia.V3.Api;
@@ -121,7 +122,7 @@ public class BindingTests {
 		manager.RemoveAdEventListener (listener);
 		manager.Resume ();
 		Assert.Equal (4, listener.Heard.Count);
-		Assert.Equal (new [] { 0f, 30.5f }, Array.ConvertAll (new List<Java.Lang.Float> (manager.AdCuePoints).ToArray (), f => f.FloatValue ()));
+		Assert.Equal (new [] { 0f, 30.5f }, manager.AdCuePoints.Select (f => f.FloatValue ()));
 	}
 
 	[Fact]
