@@ -1,4 +1,4 @@
-// Stand-in for the Java ads SDK: one plain class per Java type that a job reaches, with the Java
+// Stand-in for the Java ads SDK: one plain class per Java type that the bindings reach, with the Java
 // method names; no network and no ads. The host sets and reads state through plain properties.
 using System.Collections;
 using Android.Runtime;
